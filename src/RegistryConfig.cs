@@ -427,7 +427,7 @@ namespace Diamond_TF3D_Config
             {
                 // The files are looked for next to the executable. ConfigFiles entries start with
                 // a backslash so they can be appended directly.
-                string currentPath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
+                string currentPath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
 
                 List<string> XmlFiles = new List<string>();
 
