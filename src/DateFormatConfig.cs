@@ -159,9 +159,10 @@ namespace Diamond_TF3D_Config
                     settings.Indent = true;
                     settings.IndentChars = "  ";
                     settings.NewLineChars = "\r\n";
-                    XmlWriter writer = XmlWriter.Create(filename, settings);
-                    doc.Save(writer);
-                    writer.Close();
+                    using (XmlWriter writer = XmlWriter.Create(filename, settings))
+                    {
+                        doc.Save(writer);
+                    }
 
                 };
             }

@@ -346,6 +346,7 @@ namespace Diamond_TF3D_Config
                     if (sk != null)
                     {
                         sk.SetValue("IsReadOnly", 0, RegistryValueKind.DWord);
+                        sk.Close();
                         RegistryAccessible = true;
                     }
                 }
@@ -408,6 +409,7 @@ namespace Diamond_TF3D_Config
                     newKey.SetValue("IconPath", "", RegistryValueKind.String);
                     newKey.SetValue("IsReadOnly", 0, RegistryValueKind.DWord);
                     newKey.SetValue("Path", "", RegistryValueKind.String);
+                    newKey.Close();
                 }
 
                 rk.Flush();
@@ -494,8 +496,8 @@ namespace Diamond_TF3D_Config
                         }
 
                         // RegValueKind must come before DefaultValue here, because the kind
-                        // decides whether the text is parsed as int. Non-numeric text under DWord
-                        // throws.
+                        // decides whether the text is parsed as int, or split into one string per
+                        // line for MultiString. Non-numeric text under DWord throws.
                         xTemp = xNode.SelectSingleNode("DefaultValue");
                         if (xTemp != null)
                         {
@@ -508,8 +510,10 @@ namespace Diamond_TF3D_Config
                                     break;
                                 case RegistryValueKind.String:
                                 case RegistryValueKind.ExpandString:
-                                case RegistryValueKind.MultiString:
                                     tweak.DefaultValue = xTemp.InnerText;
+                                    break;
+                                case RegistryValueKind.MultiString:
+                                    tweak.DefaultValue = xTemp.InnerText.Split('\n');
                                     break;
                                 case RegistryValueKind.Unknown:
                                 default:
@@ -530,8 +534,10 @@ namespace Diamond_TF3D_Config
                                     break;
                                 case RegistryValueKind.String:
                                 case RegistryValueKind.ExpandString:
-                                case RegistryValueKind.MultiString:
                                     tweak.NewValue = xTemp.InnerText;
+                                    break;
+                                case RegistryValueKind.MultiString:
+                                    tweak.NewValue = xTemp.InnerText.Split('\n');
                                     break;
                                 case RegistryValueKind.Unknown:
                                 default:
@@ -704,8 +710,13 @@ namespace Diamond_TF3D_Config
                         break;
                     case RegistryValueKind.String:
                     case RegistryValueKind.ExpandString:
-                    case RegistryValueKind.MultiString:
                         if ((string)tweak.CurrentValue != (string)tweak.DefaultValue)
+                        {
+                            item.Checked = true;
+                        }
+                        break;
+                    case RegistryValueKind.MultiString:
+                        if (String.Join("\n", (string[])tweak.CurrentValue) != tweak.DefaultValueString)
                         {
                             item.Checked = true;
                         }

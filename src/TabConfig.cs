@@ -179,9 +179,10 @@ namespace Diamond_TF3D_Config
 				}
 
 				// The file is rewritten in UTF-16 with two-space indents and CRLF line endings.
-				XmlWriter writer = XmlWriter.Create(filename, settings);
-				doc.Save(writer);
-				writer.Close();
+				using (XmlWriter writer = XmlWriter.Create(filename, settings))
+				{
+					doc.Save(writer);
+				}
 			};
 		}
 		catch (Exception)
@@ -380,9 +381,10 @@ namespace Diamond_TF3D_Config
                                             removewrite.ParentNode.RemoveChild(removewrite);
                                             // The side file is saved here, straight away, so that
                                             // the reload below sees the page already removed.
-                                            XmlWriter writerdisabled = XmlWriter.Create(filename + "_disabledtabs", settings);
-                                            disableddoc.Save(writerdisabled);
-                                            writerdisabled.Close();
+                                            using (XmlWriter writerdisabled = XmlWriter.Create(filename + "_disabledtabs", settings))
+                                            {
+                                                disableddoc.Save(writerdisabled);
+                                            }
                                         }
                                     }
                                 }
@@ -471,13 +473,15 @@ namespace Diamond_TF3D_Config
                     }
                     // The main file is written first and the side file second. If the second write
                     // fails, the main file has already lost the moved pages.
-                    XmlWriter writer = XmlWriter.Create(filename, settings);
-                    XmlWriter writerdisabled2 = XmlWriter.Create(filename + "_disabledtabs", settings);
-                    doc.Save(writer);
-                    savedisableddoc.Save(writerdisabled2);
+                    using (XmlWriter writer = XmlWriter.Create(filename, settings))
+                    using (XmlWriter writerdisabled2 = XmlWriter.Create(filename + "_disabledtabs", settings))
+                    {
+                        doc.Save(writer);
+                        savedisableddoc.Save(writerdisabled2);
 
-                    writer.Close();
-                    writerdisabled2.Close();
+                        writer.Close();
+                        writerdisabled2.Close();
+                    }
 
                 };
             }

@@ -16,10 +16,14 @@ namespace Diamond_TF3D_Config.Tests
         {
             SetValue(@"System\GDI\GLYPHCACHE", "limit", 16384);
             SetValue(@"Software\HTC\Album", "CloseOnExit", 0);
-            File.WriteAllText(customFile, "<Tweaks><Tweak><Name>Custom</Name><Description>My own tweak</Description>" +
+            File.WriteAllText(customFile, "<Tweaks><Tweak><Name>Fonts</Name><Description>Fonts</Description><RegRoot>HKCU</RegRoot>" +
+                "<RegKey>Software\\HTC\\Custom</RegKey><RegValue>Fonts</RegValue><RegValueKind>MultiString</RegValueKind>" +
+                "<DefaultValue>Tahoma</DefaultValue><NewValue>Segoe\nArial</NewValue></Tweak>" +
+                "<Tweak><Name>Custom</Name><Description>My own tweak</Description>" +
                 "<RegRoot>HKCU</RegRoot><RegKey>Software\\HTC\\Custom</RegKey><RegValue>Skin</RegValue>" +
                 "<RegValueKind>String</RegValueKind><DefaultValue>plain</DefaultValue><NewValue>dark</NewValue></Tweak></Tweaks>");
             Registry.CurrentUser.CreateSubKey(@"Software\HTC\Custom").SetValue("Skin", "dark");
+            Registry.CurrentUser.CreateSubKey(@"Software\HTC\Custom").SetValue("Fonts", new[] { "Segoe", "Arial" });
         }
 
         public void Dispose()
@@ -64,15 +68,17 @@ namespace Diamond_TF3D_Config.Tests
             Assert.Equal("plain", custom.DefaultValue);
 
             ListViewItem[] items = list.Items.Cast<ListViewItem>().ToArray();
-            Assert.Equal(new[] { "Custom", "Higher glyph cache" }, items.Where(i => i.Checked).Select(i => i.Text).OrderBy(n => n));
+            Assert.Equal(new[] { "Custom", "Fonts", "Higher glyph cache" }, items.Where(i => i.Checked).Select(i => i.Text).OrderBy(n => n));
 
             items.Single(i => i.Text == "Higher glyph cache").Checked = false;
+            items.Single(i => i.Text == "Fonts").Checked = false;
             items.Single(i => i.Tag == config.Tweaks.First(t => t.RegValue == "CloseOnExit")).Checked = true;
             config.SaveTweaks(list);
 
             Assert.Equal(8192, Value(@"System\GDI\GLYPHCACHE", "limit"));
             Assert.Equal(1, Value(@"Software\HTC\Album", "CloseOnExit"));
             Assert.Null(Registry.LocalMachine.OpenSubKey(@"System\GWE"));
+            Assert.Equal(new[] { "Tahoma" }, (string[])Registry.CurrentUser.OpenSubKey(@"Software\HTC\Custom").GetValue("Fonts"));
         }
     }
 }
