@@ -71,7 +71,7 @@ namespace Diamond_TF3D_Config
         public class tab
         {
             public string Name;
-            public string FrindlyName;
+            public string FriendlyName;
             public int Order;
             public bool Checked;
         }
@@ -225,7 +225,7 @@ namespace Diamond_TF3D_Config
                         n1 = n.Attributes.GetNamedItem("Name");
                         if(n1 != null) {
                             t.Name = n1.Value;
-                            t.FrindlyName = GetFriendlyName(t.Name);
+                            t.FriendlyName = GetFriendlyName(t.Name);
                         }
                         n1 = n.Attributes.GetNamedItem("Order");
                         if(n1 != null) {
@@ -280,7 +280,7 @@ namespace Diamond_TF3D_Config
                         n1 = n.Attributes.GetNamedItem("Name");
                         if(n1 != null) {
                             t.Name = n1.Value;
-                            t.FrindlyName = GetFriendlyName(t.Name);
+                            t.FriendlyName = GetFriendlyName(t.Name);
                         }
                         n1 = n.Attributes.GetNamedItem("Order");
                         if(n1 != null) {
@@ -510,7 +510,7 @@ namespace Diamond_TF3D_Config
             foreach (tab t in Tabs)
             {
                 ListViewItem list1 = new ListViewItem();
-                list1.Text = t.FrindlyName;
+                list1.Text = t.FriendlyName;
                 list1.Tag = t;
                 list1.Checked = true;
                 listview.Items.Add(list1);
@@ -519,7 +519,7 @@ namespace Diamond_TF3D_Config
             foreach (tab t in DisabledTabs)
             {
                 ListViewItem list1 = new ListViewItem();
-                list1.Text = t.FrindlyName;
+                list1.Text = t.FriendlyName;
                 list1.Tag = t;
                 list1.Checked = false;
                 listview.Items.Add(list1);

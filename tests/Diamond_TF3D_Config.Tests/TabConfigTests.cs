@@ -51,7 +51,7 @@ namespace Diamond_TF3D_Config.Tests
         public void HiddenAndMovedTabsAreSavedAndShownAgain()
         {
             TabConfig config = Load();
-            Assert.Equal(new[] { "Home", "Music", "People" }, config.Tabs.Select(t => t.FrindlyName));
+            Assert.Equal(new[] { "Home", "Music", "People" }, config.Tabs.Select(t => t.FriendlyName));
 
             TabConfig.tab home = config.Tabs[0], music = config.Tabs[1], people = config.Tabs[2];
             Save(config, new[] { people, home, music }, true, true, false);
