@@ -94,7 +94,7 @@ namespace Diamond_TF3D_Config
         /// Maps a stored language code to the display name used in the UI. The names must match the
         /// strings that GetLanguageCode(string) accepts, spelling included.
         /// </summary>
-        public string GetLanguageCode(int Code)
+        public string GetLanguageName(int Code)
         {
             switch (Code)
             {
@@ -152,7 +152,7 @@ namespace Diamond_TF3D_Config
         }
 
         /// <summary>
-        /// Reverse of the int overload. An unknown name returns the current code, so saving it
+        /// Reverse of GetLanguageName. An unknown name returns the current code, so saving it
         /// rewrites the existing value rather than a bad one.
         /// </summary>
         public int GetLanguageCode(string Language)

@@ -46,7 +46,7 @@ namespace Diamond_TF3D_Config.Tests
             {
                 RegistryConfig config = new RegistryConfig();
                 config.LoadTF3DLanguage();
-                Assert.Equal("English", config.GetLanguageCode(config.TF3DLanguage));
+                Assert.Equal("English", config.GetLanguageName(config.TF3DLanguage));
 
                 config.SaveTF3DLanguage("German");
                 // An unknown name keeps the current code.
@@ -55,7 +55,7 @@ namespace Diamond_TF3D_Config.Tests
                 config = new RegistryConfig();
                 config.LoadTF3DLanguage();
                 Assert.Equal(1031, config.TF3DLanguage);
-                Assert.Equal("German", config.GetLanguageCode(config.TF3DLanguage));
+                Assert.Equal("German", config.GetLanguageName(config.TF3DLanguage));
             }
             finally
             {
