@@ -501,9 +501,7 @@ namespace Diamond_TF3D_Config
                         xTemp = xNode.SelectSingleNode("DefaultValue");
                         if (xTemp != null)
                         {
-                            RegistryValueKind tempRegValueKind = GetRegistryValueKind(tweak.RegValueKind);
-
-                            switch (tempRegValueKind)
+                            switch (GetRegistryValueKind(tweak.RegValueKind))
                             {
                                 case RegistryValueKind.DWord:
                                     tweak.DefaultValue = int.Parse(xTemp.InnerText);
