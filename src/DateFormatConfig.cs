@@ -19,62 +19,62 @@ namespace Diamond_TF3D_Config
             switch (Language)
             {
                 case "Brazilian Portugese":
-                    return "\\Windows\\2ff705de_manila";
+                    return ConfigFiles.DateFormatConfigBrazilianPortugese;
                 case "Catalan Spanish":
-                    return "\\Windows\\0a63e8a6_manila";
+                    return ConfigFiles.DateFormatConfigCatalanSpanish;
                 case "Czech":
-                    return "\\Windows\\41f4b074_manila";
+                    return ConfigFiles.DateFormatConfigCzech;
                 case "Danish":
-                    return "\\Windows\\539e8a56_manila";
+                    return ConfigFiles.DateFormatConfigDanish;
                 case "Dutch":
-                    return "\\Windows\\7a56f756_manila";
+                    return ConfigFiles.DateFormatConfigDutch;
                 case "English #2":
-                    return "\\Windows\\5fbd18e6_manila";
+                    return ConfigFiles.DateFormatConfigEnglish2;
                 case "Finnish":
-                    return "\\Windows\\746cf5d0_manila";
+                    return ConfigFiles.DateFormatConfigFinnish;
                 case "French":
-                    return "\\Windows\\4416804e_manila";
+                    return ConfigFiles.DateFormatConfigFrench;
                 case "Greek":
-                    return "\\Windows\\69f888c2_manila";
+                    return ConfigFiles.DateFormatConfigGreek;
                 case "Hungarian":
-                    return "\\Windows\\6be640e2_manila";
+                    return ConfigFiles.DateFormatConfigHungarian;
                 case "Italian":
-                    return "\\Windows\\18557162_manila";
+                    return ConfigFiles.DateFormatConfigItalian;
                 case "Japanese":
-                    return "\\Windows\\13f2be58_manila";
+                    return ConfigFiles.DateFormatConfigJapanese;
                 case "Korean":
-                    return "\\Windows\\19df20fc_manila";
+                    return ConfigFiles.DateFormatConfigKorean;
                 case "Norwegian":
-                    return "\\Windows\\7c126328_manila";
+                    return ConfigFiles.DateFormatConfigNorwegian;
                 case "Polish":
-                    return "\\Windows\\25fc4b5e_manila";
+                    return ConfigFiles.DateFormatConfigPolish;
                 case "Portugese":
-                    return "\\Windows\\7118177e_manila";
+                    return ConfigFiles.DateFormatConfigPortugese;
                 case "Romanian":
-                    return "\\Windows\\4dcc0bf2_manila";
+                    return ConfigFiles.DateFormatConfigRomanian;
                 case "Russian":
-                    return "\\Windows\\4620e50a_manila";
+                    return ConfigFiles.DateFormatConfigRussian;
                 case "Simplified Chinese":
-                    return "\\Windows\\3d1a8b34_manila";
+                    return ConfigFiles.DateFormatConfigSimplifiedChinese;
                 case "Slovakian":
-                    return "\\Windows\\7e10cfe6_manila";
+                    return ConfigFiles.DateFormatConfigSlovakian;
                 case "Spanish #1":
-                    return "\\Windows\\13261e96_manila";
+                    return ConfigFiles.DateFormatConfigSpanish1;
                 case "Spanish #2":
-                    return "\\Windows\\17a74fce_manila";
+                    return ConfigFiles.DateFormatConfigSpanish2;
                 case "Swedish":
-                    return "\\Windows\\749be410_manila";
+                    return ConfigFiles.DateFormatConfigSwedish;
                 case "Traditional Chinese":
-                    return "\\Windows\\13bb7168_manila";
+                    return ConfigFiles.DateFormatConfigTraditionalChinese;
                 case "Turkish":
-                    return "\\Windows\\759bcc86_manila";
+                    return ConfigFiles.DateFormatConfigTurkish;
                 case "German":
-                    return "\\Windows\\7e640092_manila";
+                    return ConfigFiles.DateFormatConfigGerman;
                 case "English":
-                    return "\\Windows\\590ad244_manila";
+                    return ConfigFiles.DateFormatConfigEnglish;
 
                 default:
-                    return "\\Windows\\590ad244_manila";
+                    return ConfigFiles.DateFormatConfigEnglish;
             }
 
         }
